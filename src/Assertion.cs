@@ -11,21 +11,25 @@ namespace ST
         [Conditional("ST_PP_DEBUG_ASSERTION_ENABLED")]
         public static void Is(bool iIs)
         {
+            UnityEngine.Debug.Assert(iIs);
         }
 
         [Conditional("ST_PP_DEBUG_ASSERTION_ENABLED")]
         public static void Is(bool iIs, object iObject)
         {
+            UnityEngine.Debug.Assert(iIs, iObject);
         }
 
         [Conditional("ST_PP_DEBUG_ASSERTION_ENABLED")]
         public static void Is(bool iIs, string iString)
         {
+            UnityEngine.Debug.Assert(iIs, iString);
         }
 
         [Conditional("ST_PP_DEBUG_ASSERTION_ENABLED")]
         public static void Is(bool iIs, string iFormat, params object[] iParameters)
         {
+            UnityEngine.Debug.AssertFormat(iIs, iFormat, iParameters);
         }
     }
 }
